@@ -1,0 +1,49 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace SMS.Tests
+{
+    /// <summary>
+    /// Talks HTTP to the site that start.sh serves (test.sh starts it), one cookie session a test.
+    /// </summary>
+    public class IdCardTests
+    {
+        const string Student = "StudentMaster/SelectIdCardTemplate?Name=Asha+Patil&Standard=9-B"
+            + "&BloodGroup=O%2B&DateOfBirth=02%2F03%2F2011&MobileNo=9876543210";
+
+        static HttpClient NewSession()
+        {
+            var handler = new HttpClientHandler { CookieContainer = new CookieContainer() };
+            return new HttpClient(handler) { BaseAddress = new Uri("http://127.0.0.1:8080/") };
+        }
+
+        static async Task<string> GetOk(HttpClient client, string url)
+        {
+            var response = await client.GetAsync(url);
+            var body = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, url + " answered " + response.StatusCode + ": " + body);
+            return body;
+        }
+
+        [Fact]
+        public async Task PageShowsTheTemplatesInsideTheLayout()
+        {
+            using (var client = NewSession())
+            {
+                var html = await GetOk(client, Student);
+                Assert.Contains("<title>SelectIdCardTemplate</title>", html);
+                Assert.Contains("<script src=\"/Scripts/jquery.min.js\"></script>", html);
+                Assert.Contains("<strong> Select Id Card Template</strong>", html);
+                Assert.Contains("src='../Images/UploadImages/IDImageBanner/id_header_banner.png'", html);
+                Assert.Contains("12 Station Road, Shivaji Nagar &amp; Co-op Colony, Pune - 411005", html);
+                Assert.Contains("url: '/StudentMaster/setidcardtemplate'", html);
+                Assert.Contains("url: '/StudentMaster/setidcardparameters'", html);
+                await GetOk(client, "Images/UploadImages/IDImageBanner/id_header_banner.png");
+                Assert.Contains("Select Id Card Template", await GetOk(client, ""));
+            }
+        }
+    }
+}
