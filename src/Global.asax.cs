@@ -1,6 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
+using SMS;
 
 namespace ASP
 {
@@ -11,6 +12,9 @@ namespace ASP
     {
         protected void Application_Start()
         {
+            ViewEngines.Engines.Clear();
+            ViewEngines.Engines.Add(new PrecompiledOrFileRazorViewEngine());
+
             RouteTable.Routes.MapRoute(
                 "Default",
                 "{controller}/{action}/{id}",

@@ -18,5 +18,22 @@ namespace SMS.Controllers
             Session["IdCardStudent"] = student;
             return View(student);
         }
+
+        /// <summary>
+        /// Keeps the chosen layout: temp_horizontal, temp_vertical or temp_other.
+        /// </summary>
+        public JsonResult setidcardtemplate(string template)
+        {
+            Session["IdCardTemplate"] = template;
+            return Json(template, JsonRequestBehavior.AllowGet);
+        }
+
+        /// <summary>
+        /// Shows the kept student's ID card in the chosen layout and colours.
+        /// </summary>
+        public ActionResult GetIdCard()
+        {
+            return View(Session["IdCardStudent"]);
+        }
     }
 }

@@ -45,5 +45,35 @@ namespace SMS.Tests
                 Assert.Contains("Select Id Card Template", await GetOk(client, ""));
             }
         }
+
+        [Fact]
+        public async Task ContinueShowsTheStudentOnTheChosenLayout()
+        {
+            using (var client = NewSession())
+            {
+                await GetOk(client, Student);
+                Assert.Equal("\"temp_vertical\"", await GetOk(client, "StudentMaster/setidcardtemplate?template=temp_vertical"));
+                var card = await GetOk(client, "StudentMaster/GetIdCard");
+                Assert.Contains("<title>GetIdCard</title>", card);
+                Assert.Contains("class=\"div1\" style=\"width:190px; height:290px;\"", card);
+                Assert.Contains("src=\"../Images/UploadImages/IDImageBanner/id_header_banner.png\"", card);
+                Assert.Contains("<b class=\"cap\">Name : </b>Asha Patil<br />", card);
+                Assert.Contains("<b class=\"cap\">Standard: </b>9-B<br />", card);
+                Assert.Contains("<b class=\"cap\">Blood Group:</b>O+<br />", card);
+                Assert.Contains("<b class=\"cap\">Date Of Birth:</b> 02/03/2011<br />", card);
+                Assert.Contains("<b class=\"cap\">Mobile no:</b> 9876543210<br />", card);
+                Assert.Contains("<center>12 Station Road, Shivaji Nagar &amp; Co-op Colony, Pune - 411005</center>", card);
+                Assert.DoesNotContain("Address: ", card);
+
+                await GetOk(client, "StudentMaster/setidcardtemplate?template=temp_other");
+                card = await GetOk(client, "StudentMaster/GetIdCard");
+                Assert.Contains("<b class=\"cap\">Address: </b>12 Station Road", card);
+
+                await GetOk(client, "StudentMaster/setidcardtemplate?template=temp_horizontal");
+                card = await GetOk(client, "StudentMaster/GetIdCard");
+                Assert.Contains("class=\"div1\" style=\"width:300px; height:175px;\"", card);
+                Assert.Contains("<strong class=\"cap\">Name :</strong> Asha Patil<br />", card);
+            }
+        }
     }
 }
