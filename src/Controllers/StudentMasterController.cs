@@ -29,6 +29,18 @@ namespace SMS.Controllers
         }
 
         /// <summary>
+        /// Keeps the card's background, border, caption and value colours.
+        /// </summary>
+        public JsonResult setidcardparameters(string id_bg, string id_border, string id_caption, string id_val)
+        {
+            Session["id_bg"] = id_bg;
+            Session["id_border"] = id_border;
+            Session["id_caption"] = id_caption;
+            Session["id_val"] = id_val;
+            return Json("Id card colours saved", JsonRequestBehavior.AllowGet);
+        }
+
+        /// <summary>
         /// Shows the kept student's ID card in the chosen layout and colours.
         /// </summary>
         public ActionResult GetIdCard()
