@@ -64,7 +64,7 @@ namespace SMS.Tests
                 Assert.Contains("<b class=\"cap\">Mobile no:</b> 9876543210<br />", card);
                 Assert.Contains("<center>12 Station Road, Shivaji Nagar &amp; Co-op Colony, Pune - 411005</center>", card);
                 Assert.DoesNotContain("Address: ", card);
-                Assert.Contains(".div1 { background-color:#faffc1; border:1px solid black; border-radius:3px; color:black; }", card);
+                Assert.Contains(".div1 { background-color:#faffc1; border:1px solid black; border-radius:3px; color:black; font-size:10px; }", card);
 
                 await GetOk(client, "StudentMaster/setidcardtemplate?template=temp_other");
                 card = await GetOk(client, "StudentMaster/GetIdCard");
@@ -87,7 +87,7 @@ namespace SMS.Tests
                     + "&id_caption=%23778899&id_val=%23aabbcc");
                 await GetOk(client, "StudentMaster/setidcardtemplate?template=temp_vertical");
                 var card = await GetOk(client, "StudentMaster/GetIdCard");
-                Assert.Contains(".div1 { background-color:#112233; border:1px solid #445566; border-radius:3px; color:#aabbcc; }", card);
+                Assert.Contains(".div1 { background-color:#112233; border:1px solid #445566; border-radius:3px; color:#aabbcc; font-size:10px; }", card);
                 Assert.Contains(".cap { color:#778899; }", card);
             }
         }
