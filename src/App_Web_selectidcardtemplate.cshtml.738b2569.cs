@@ -167,11 +167,10 @@ WriteLiteral("\r\n\r\n\r\n\r\n                    <br />\r\n                    
 WriteLiteral("\r\n                </div>\r\n            </div>\r\n\r\n            <br />\r\n            <br />\r\n            <div class=\"Row\">\r\n\r\n\r\n                <div class=\"col-md-4\">\r\n                    <fieldset id=\"setboder\" style=\"\">\r\n                        <div id=\"temp1_bg\" class=\"panel panel-inverse\" style=\"min-height:350px; background-color:aliceblue; border:1px solid orange; border-radius:3px;\">\r\n                            <a onclick=\"horizontalselected();\" href=\"#\">\r\n                                <div class=\"panel-body\" align=\"left\">\r\n\r\n                                    <div class=\"div1\" style=\'width:300px; height:175px; background-color:#faffc1; float:left;  border:1px solid black; border-radius:3px; padding-right:0px; margin-left:-5px; color:black;\'>\r\n                                        <div style=\'border-bottom:1px solid black; height:45px;\'>\r\n                                            <div style=\'width:300px; float:left; padding-left:0px; padding-top:0px; padding-bottom:0px; padding-right:0px;\'>\r\n                                                <img src=\'");
             
             #line 384 "..\..\Views\StudentMaster\SelectIdCardTemplate.cshtml"
-                                                      // Session["IdHeaderImage"] must be set before this
-                                                      // view renders. Calling ToString on a missing entry
-                                                      // throws and stops the whole page, because this is
-                                                      // not guarded the way the address is.
-                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"].ToString());
+                                                      // Session["IdHeaderImage"] is set before this view
+                                                      // renders. A missing entry leaves the banner path
+                                                      // without a file name instead of stopping the page.
+                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"]);
             
             #line default
             #line hidden
@@ -214,7 +213,7 @@ WriteLiteral("\r\n\r\n                        </div>\r\n                    </fi
                                                       // The banner here is sized 188 by 79 to fit inside
                                                       // the 190-wide card, which has a 1px border on each
                                                       // side and an 80px header with a 1px bottom border.
-                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"].ToString());
+                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"]);
             
             #line default
             #line hidden
@@ -250,7 +249,7 @@ WriteLiteral("\r\n\r\n                        </div>\r\n                    </fi
                                                       // The third layout reuses the vertical card
                                                       // dimensions. Only the banner width (187) and the
                                                       // footer differ.
-                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"].ToString());
+                                                      Write("../Images/UploadImages/IDImageBanner/" + Session["IdHeaderImage"]);
             
             #line default
             #line hidden
