@@ -1,9 +1,4 @@
 namespace ASP {
-    #line 1 "..\..\Views\StudentMaster\SelectIdCardTemplate.cshtml"
-    using SMS.BO;
-    
-    #line default
-    #line hidden
     using System;
     
     
@@ -50,11 +45,6 @@ namespace ASP {
     #line hidden
 
     
-    #line 1 "..\..\Views\StudentMaster\SelectIdCardTemplate.cshtml"
-    using System;
-    
-    #line default
-    #line hidden
     
     /// <summary>
     /// The model is StudentInfoBO, but the page body reads only the session and fixed sample text.
